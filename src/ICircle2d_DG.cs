@@ -6,7 +6,7 @@ namespace KERNELCADLib
 {
     [ComImport]
     [TypeLibType(256)]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("A14F8FC3-37E5-4EE3-8671-5FC902E1DACF")]
     public interface ICircle2d_DG
     {

@@ -6,7 +6,7 @@ namespace KERNELCADLib
 {
     [ComImport]
     [TypeLibType(256)]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("06A76568-E008-4075-863D-3F2F3FCE39BD")]
     public interface ICircle_DG
     {

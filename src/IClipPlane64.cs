@@ -6,7 +6,7 @@ namespace KERNELCADLib
 {
     [ComImport]
     [Guid("7E372797-E9FC-4266-BA04-A6CEE38FA109")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IClipPlane64
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace KERNELCADLib
     [ComImport]
     [TypeLibType(256)]
     [Guid("84CA7C63-3BD2-4603-8486-96FF24BA44DA")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICone_DG
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -39,7 +39,7 @@ namespace KERNELCADLib
         void SetStippleFactor(int factor);
     }
 
-    [ComImport, Guid("A4054E29-5A6B-4515-A46D-0CB38276FBE7"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FDual)]
+    [ComImport, Guid("A4054E29-5A6B-4515-A46D-0CB38276FBE7"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ILine_DG
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -123,7 +123,7 @@ namespace KERNELCADLib
         long InsertAfter(long Position, [In, MarshalAs(UnmanagedType.IUnknown)] object item);
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FDual), Guid("5530AAF7-1EB7-4CFC-959B-B24F6A4CF96C")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("5530AAF7-1EB7-4CFC-959B-B24F6A4CF96C")]
     public interface IList_DG
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -163,7 +163,7 @@ namespace KERNELCADLib
         bool isEmpty();
     }
 
-    [ComImport, Guid("4D37E0D8-CBA3-46EE-9EC2-B60AF01B78E5"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FDual)]
+    [ComImport, Guid("4D37E0D8-CBA3-46EE-9EC2-B60AF01B78E5"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ILocation
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -172,7 +172,7 @@ namespace KERNELCADLib
         void SetLocation(double dX, double dY, double dZ);
     }
 
-    [ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual), Guid("2D434EF2-D518-4D3C-AA7B-67E1117D06BD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation), Guid("2D434EF2-D518-4D3C-AA7B-67E1117D06BD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILocationEx
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -185,7 +185,7 @@ namespace KERNELCADLib
         void SetDepthPositionType(int type);
     }
 
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDual), Guid("84E6906D-DB03-426E-8D47-E722DF306D68"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("84E6906D-DB03-426E-8D47-E722DF306D68"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILook
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -228,7 +228,7 @@ namespace KERNELCADLib
         void ScreenToEyeFrame(int xWnd, int yWnd, out double x, out double y);
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FDual), Guid("44EDBF3B-CDA1-4B84-AB11-96E6096300BB")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("44EDBF3B-CDA1-4B84-AB11-96E6096300BB")]
     public interface IMapUnkn_DG
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -248,7 +248,7 @@ namespace KERNELCADLib
         void Clear();
     }
 
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDual), Guid("2B618C81-3F5D-48FF-810A-CAA769E72133"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("2B618C81-3F5D-48FF-810A-CAA769E72133"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMaterial
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -294,7 +294,7 @@ namespace KERNELCADLib
         void SetTriple(int Row, double v0, double V1, double V2);
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("7C96CD23-D282-4DAD-9BB3-047DA26C5C2E"), TypeLibType(TypeLibTypeFlags.FDual)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("7C96CD23-D282-4DAD-9BB3-047DA26C5C2E"), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IMatrix_DG
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -11,7 +11,7 @@ public class PointArray : IPointArray_DG
 
     public int GetCount() => points.Count;
 
-    public Point_DG GetPoint(int Index) => points[Index];
+    public Point_DG GetPoint(int Index) => new Point_DG { x = (double[])points[Index].x.Clone() };
 
     public void Add1(double x, double y, double z) => points.Add(new Point_DG { x = new[] { x, y, z } });
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using KERNELCADLib;
 using Xunit;
@@ -19,6 +20,21 @@ public class AssemblyTests
         }
         var duplicates = interfaces.GroupBy(t => t.GUID).Where(g => g.Count() > 1).Select(g => g.Key).ToList();
         Assert.Empty(duplicates);
+    }
+
+    [Fact]
+    public void OnlyDualInterfacesAreDeclaredDual()
+    {
+        foreach (var type in typeof(IBox_DG).Assembly.GetTypes().Where(t => t.IsInterface))
+        {
+            bool dual = type.GetCustomAttribute<InterfaceTypeAttribute>().Value == ComInterfaceType.InterfaceIsDual;
+            var flags = type.GetCustomAttribute<TypeLibTypeAttribute>();
+            if (flags != null)
+                Assert.True(dual == flags.Value.HasFlag(TypeLibTypeFlags.FDual), type.Name);
+            // A DISPID 0x6001xxxx is given to a member of an interface derived from IUnknown, not IDispatch.
+            if (dual)
+                Assert.DoesNotContain(type.GetMembers(), m => m.GetCustomAttribute<DispIdAttribute>()?.Value >> 16 == 0x6001);
+        }
     }
 
     [Theory]

@@ -24,6 +24,9 @@ public class StandInFlowTests
         Assert.Equal(new[] { 2.0, 3.0, 1.0 }, new[] { box.GetSize(0), box.GetSize(1), box.GetSize(2) });
         Assert.Equal(6, box.GetVolume());
         Assert.Equal(new[] { 1, 1.5, 0.5 }, box.GetCentre().x);
+        var copy = array.GetPoint(1);
+        copy.x[0] = 5;
+        Assert.Equal(2, array.GetPoint(1).x[0]);
 
         var wire = (IBRepWire_DG)generator.Create3("BRepWire_DG");
         wire.InitFromPoints(array, true);
