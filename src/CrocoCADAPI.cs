@@ -3,8 +3,8 @@ namespace KERNELCADLib {
     /// A boundary representation shell made of faces (BRepFace), with their edges and vertices.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("1560A524-FDA1-49DD-AFCB-78BC454B98F7")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)256)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [global::System.Runtime.InteropServices.ComImport]
     public interface IBRepShell_DG
     {
@@ -80,8 +80,8 @@ namespace KERNELCADLib {
     /// A solid has an outer shell, and an array of inner shells
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("F89D2950-53A1-4A49-BA96-753E7D48FE77")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)256)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [global::System.Runtime.InteropServices.ComImport]
     public interface IBRepSolid_DG
     {
@@ -129,8 +129,8 @@ namespace KERNELCADLib {
     /// Point of a B-Rep wireframe (used with IBRepWire)
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("7CE667BA-895D-4911-8F01-A8DC33A8C841")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)256)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [global::System.Runtime.InteropServices.ComImport]
     public interface IBRepVertex_DG
     {
@@ -160,8 +160,8 @@ namespace KERNELCADLib {
     /// A wire made of edges and vertices
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("583C0D34-55AB-4383-AB41-76BFD0E79A1F")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)256)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [global::System.Runtime.InteropServices.ComImport]
     public interface IBRepWire_DG
     {
@@ -241,8 +241,8 @@ namespace KERNELCADLib {
     /// Non uniform rational b spline curve for 2d, implemented with poles and knots, may have a weight associated with each pole.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("345BED64-9F1B-4CE7-AF2C-9D46BF388921")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)256)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [global::System.Runtime.InteropServices.ComImport]
     public interface IBSplineCurve2d_DG
     {
@@ -515,8 +515,8 @@ namespace KERNELCADLib {
     /// Builder of b spline curve that passes through points
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("0E935047-4961-4ED1-9A78-B57FCB2CCDB0")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)256)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [global::System.Runtime.InteropServices.ComImport]
     public interface IBSplineCurveInterpolator_DG
     {

@@ -6,7 +6,7 @@ namespace KERNELCADLib
 {
     [ComImport]
     [Guid("0751782B-FFCA-40F1-AB72-2EA2C589F4A6")]
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IBox_DG
     {

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace KERNELCADLib
 {
     [ComImport]
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("A14F8FC3-37E5-4EE3-8671-5FC902E1DACF")]
     public interface ICircle2d_DG

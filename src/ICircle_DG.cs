@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace KERNELCADLib
 {
     [ComImport]
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("06A76568-E008-4075-863D-3F2F3FCE39BD")]
     public interface ICircle_DG

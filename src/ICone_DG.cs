@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace KERNELCADLib
 {
     [ComImport]
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("84CA7C63-3BD2-4603-8486-96FF24BA44DA")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ICone_DG

@@ -7,8 +7,8 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("1CB41F9E-72E5-4B77-BE4A-DCE2233911FF")]
-[TypeLibType(256)]
-[InterfaceType(1)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPick_DG
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("ADA0FA17-BCF6-4812-8A23-EB2B88556CB3")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPipeSection
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,8 +7,8 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("47316CFA-EFCD-4D16-9466-5581F2693F07")]
-[TypeLibType(256)]
-[InterfaceType(1)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPlane_DG
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,8 +7,8 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("B0C851E5-7AD9-49E7-A3AB-97C07640C3C1")]
-[InterfaceType(1)]
-[TypeLibType(256)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 public interface IPointArray_DG
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("B25EDA37-A9CB-493B-8F86-032BB11586E3")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPointCloud_KC
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

@@ -7,8 +7,8 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("4B02AA11-BBA4-499D-AB22-CC379ADEF18C")]
-[TypeLibType(256)]
-[InterfaceType(1)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPointMatrix_DG
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,8 +7,8 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("A036159F-398F-49F4-81E2-1728DBA3EC84")]
-[InterfaceType(1)]
-[TypeLibType(256)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 public interface IPolygon3D_DG
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("32F75533-0638-4EEE-9E1F-D5C01BB355E2")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPrint_KC
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("E52318CC-D4E3-4CBE-85CF-0EB4E5F5165D")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPrizmInfinite_KC
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

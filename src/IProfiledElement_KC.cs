@@ -7,8 +7,8 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("EBCB835B-CF9C-474F-BCCE-B360A69DCD1D")]
-[TypeLibType(256)]
-[InterfaceType(1)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IProfiledElement_KC
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

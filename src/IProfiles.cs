@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("F87D6FED-291D-44F3-8E34-FBE71B83C6E2")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IProfiles
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("CB17987A-02DA-4DA5-A4DF-181EC765CBD4")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPropertyArray
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

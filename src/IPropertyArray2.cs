@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("3C208520-4152-4EDF-8795-24EBBE1E883D")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IPropertyArray2
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

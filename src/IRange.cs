@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("B55E80ED-A2CF-45FA-832B-4D934B8581FD")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IRange
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

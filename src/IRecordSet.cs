@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("D2C1E2C2-129F-42DF-B0E3-3E61E54F3EAC")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IRecordSet
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("DD3E8647-4E4F-4472-9E8F-984353902597")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IRectangleAxisAligned_KC
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

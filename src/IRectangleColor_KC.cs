@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("D3CA1888-2BDA-4EC8-A865-E2548865B341")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IRectangleColor_KC
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("C765B1FC-CB56-4C37-BADB-C8A9A90A05B9")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IRefMap_KC
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

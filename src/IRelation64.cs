@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("5A22D702-5229-44CD-B9C8-48BAA8E7455E")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IRelation64
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

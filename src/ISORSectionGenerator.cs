@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("38B04A5A-238E-4A85-B6CB-1AB0E2055227")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface ISORSectionGenerator
 {
 	[return: MarshalAs(UnmanagedType.Interface)]

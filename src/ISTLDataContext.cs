@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 [ComImport]
 [Guid("7126A905-D9D9-42A9-8E95-6E046EB87E70")]
-[InterfaceType(1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface ISTLDataContext : IDataContext
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
